@@ -17,5 +17,10 @@ check() { # NAME PAGE TEXT...: passes when the page holds every TEXT
 check "test page: form, defaults, Blue theme" "$(curl -sf -m 120 $url/TestTechProcess.aspx)" \
     'action="ResultTechProcess.aspx"' 'id="CRN" value="INR"' 'id="ITC" value="ITC Extra"' \
     'id="AMT" value="100"' 'id="PAID" value="Y"' 'href="App_Themes/Blue/Blue.css"'
+form='CRN=INR&ITC=ITC+Extra&AMT=100&BankName=Test+Bank'
+check "result page: PAID=Y succeeds" "$(curl -sf -m 120 -d "$form&PAID=Y&PRN=PRN501&BID=BID502" $url/ResultTechProcess.aspx)" \
+    'Payment successful' 'PRN501' 'BID502' 'INR 100' 'Test Bank' 'ITC Extra'
+check "result page: PAID=N fails" "$(curl -sf -m 120 -d "$form&PAID=N&PRN=PRN601&BID=BID602" $url/ResultTechProcess.aspx)" \
+    'Payment failed' 'PRN601' 'BID602'
 echo "$passed passed, $failed failed"
 [ "$failed" = 0 ]
