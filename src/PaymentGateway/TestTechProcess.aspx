@@ -15,14 +15,14 @@
         <table>
             <tr>
                 <td style="width: 100px">
-                    <asp:Label ID="Label8" runat="server" Text="CRN Value"></asp:Label>
+                    <asp:Label ID="lblCRN" runat="server" Text="CRN Value"></asp:Label>
                 </td>
                 <td style="width: 100px">
                     <input type="text" name="CRN" id="CRN" value="INR" /></td>
                 </tr>
             <tr>
                 <td style="width: 100px">
-                    <asp:Label ID="Label5" runat="server" Text="PRN Value"></asp:Label>
+                    <asp:Label ID="lblPRN" runat="server" Text="PRN Value"></asp:Label>
                 </td>
                 <td style="width: 100px">
                     <input type="text" name="PRN" id="PRN" />
@@ -30,7 +30,7 @@
             </tr>
             <tr>
                 <td style="width: 100px">
-                    <asp:Label ID="Label4" runat="server" Text="ITC Value"></asp:Label>
+                    <asp:Label ID="lblITC" runat="server" Text="ITC Value"></asp:Label>
                 </td>
                 <td style="width: 100px">
                     <input type="text" name="ITC" id="ITC" value="ITC Extra" />
@@ -38,7 +38,7 @@
             </tr>
             <tr>
                 <td style="width: 100px; height: 21px;">
-                    <asp:Label ID="Label6" runat="server" Text="AMT Value"></asp:Label>
+                    <asp:Label ID="lblAMT" runat="server" Text="AMT Value"></asp:Label>
                 </td>
                 <td style="width: 100px; height: 21px;">
                     <input type="text" name="AMT" id="AMT" value="100" />
@@ -46,7 +46,7 @@
             </tr>
             <tr>
                 <td style="width: 100px">
-                    <asp:Label ID="Label9" runat="server" Text="Bank Name"></asp:Label>
+                    <asp:Label ID="lblBankName" runat="server" Text="Bank Name"></asp:Label>
                 </td>
                 <td style="width: 100px">
                     <input type="text" name ="BankName" id="BankName" />
@@ -54,7 +54,7 @@
             </tr>
             <tr>
                 <td style="width: 100px">
-                    <asp:Label ID="Label1" runat="server" Text="PAID Value"></asp:Label>
+                    <asp:Label ID="lblPAID" runat="server" Text="PAID Value"></asp:Label>
                 </td>
                 <td style="width: 100px">
                     <input type="text" name="PAID" id="PAID" value="Y" />
@@ -62,7 +62,7 @@
             </tr>
             <tr>
                 <td style="width: 100px; height: 21px;">
-                    <asp:Label ID="Label3" runat="server" Text="BID Value"></asp:Label>
+                    <asp:Label ID="lblBID" runat="server" Text="BID Value"></asp:Label>
                 </td>
                 <td style="width: 100px; height: 21px;">
                     <input type="text" name="BID" id="BID" />
